@@ -1,0 +1,2 @@
+#:project ../src/FenraLia.csproj
+System.Console.WriteLine(FenraLia.AssemblyInfoHelper.GetFullTitle());
